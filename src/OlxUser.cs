@@ -119,4 +119,12 @@ namespace Obsalin
             set;
         }
     }
+
+    public class OlxUserImages
+    {
+    }
+
+    public class OlxShowroomAddress
+    {
+    }
 }

@@ -1,0 +1,14 @@
+namespace Obsalin.AnunicoCl.Models
+{
+    public class Lead
+    {
+    }
+
+    public class LeadTarget
+    {
+    }
+
+    public class Log
+    {
+    }
+}
