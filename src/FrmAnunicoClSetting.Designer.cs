@@ -41,7 +41,6 @@ namespace Obsalin
             this.AddRow("IntervalDetailMax", this.numIntervalDetailMax = NewNumeric());
             this.AddRow("FilterUrls", this.txtFilterUrls = new TextBox());
             this.Controls.Add(this.tableSettings);
-            this.tableSettings.BringToFront();
             this.ClientSize = new Size(420, 350);
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Settings";
