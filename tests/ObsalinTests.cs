@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Obsalin.Tests
 {
-    public class JobTests
+    public class ObsalinTests
     {
         [Fact]
         public void SessionStartsReadyAndSetDataTakesTheListsByReference()
